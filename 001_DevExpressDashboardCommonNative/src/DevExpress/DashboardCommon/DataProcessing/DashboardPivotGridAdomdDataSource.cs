@@ -1,12 +1,5 @@
 namespace DevExpress.DashboardCommon.DataProcessing {
-    using DevExpress.DataProcessing;
-    using DevExpress.PivotGrid.DataCalculation;
-    using DevExpress.XtraPivotGrid;
-    using DevExpress.XtraPivotGrid.Data;
-    using DevExpress.DataProcessing.InMemoryDataProcessor;
-    using DevExpress.PivotGrid;
     using DevExpress.Data;
-    using DevExpress.PivotGrid.Internal;
     using DevExpress.PivotGrid.QueryMode;
     using DevExpress.PivotGrid.OLAP;
     class DashboardPivotGridAdomdDataSource : PivotGridAdomdDataSource {
