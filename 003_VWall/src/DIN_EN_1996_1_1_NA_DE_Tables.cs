@@ -243,7 +243,7 @@ namespace VWall
                         // formula uses 25.
                         f_St = Math.Min(f_St, 25);
                     }
-                    else if (mortar == Masonry_DefinitionsDIN_EN.MortarType.M5 | mortar == Masonry_DefinitionsDIN_EN.MortarType.M20)
+                    else if (mortar == Masonry_DefinitionsDIN_EN.MortarType.M5)
                     {
                         K = 0.79;
                             f_St = Math.Min(f_St, 25);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Common;
 using VWall.Properties;
-using static Masonry_DefinitionsDIN_EN;
+using static VWall.Masonry_DefinitionsDIN_EN;
 
 namespace VWall {
     public class Evidence {
@@ -824,7 +824,7 @@ namespace VWall {
                 else if (wd.evidence_A)
                     Nrd_fi = NRd_A;
 
-                omega = DIN_EN_1996_1_1_NA_DE_Tables.GetOmegaValue(wd._brickType, wd._stoneType, wd._mortarType, wd._stoneType2, wd._bulkDensClass);
+                omega = DIN_EN_1996_1_1_NA_DE_Tables.GetOmegaValue(wd._brickType, wd._stoneType, wd._mortarType, wd._stoneType2, wd._stoneStrength);
                 Ned_fi = 0.7 * (wd.ned + EG);
                 k0 = 1.0;
                 if (!wd.wallLengthCheck)

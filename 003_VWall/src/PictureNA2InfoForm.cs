@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ReportGeneration;
 using Common;
 
 namespace VWall

@@ -46,6 +46,16 @@ namespace VWall
             catch (Exception) { }
         }
 
+        private void simpleButtonQewdInfo_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                InfoBox f = new InfoBox("Info", Properties.VWallText.Qewd_Info);
+                f.ShowDialog();
+            }
+            catch (Exception) { }
+        }
+
         private void simpleButtonFactorInfo_Click(object sender, EventArgs e)
         {
             try

@@ -665,6 +665,17 @@ namespace VWall
 			catch (Exception) { }
 		}
 
+		private void checkEditEffectiveSpan_CheckedChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				wd.effectiveSpanRate = checkEditEffectiveSpan.Checked;
+				Global.setNeedSave();
+				UpdateStatus();
+			}
+			catch (Exception) { }
+		}
+
 		private void spinEditWallHeight_EditValueChanged(object sender, EventArgs e)
 		{
 			try
