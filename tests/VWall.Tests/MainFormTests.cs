@@ -33,10 +33,8 @@ namespace VWall.Tests
 
         static object Call(MainForm form, string method, params object[] args)
         {
-            return typeof(MainForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null,
-                args.Select(a => a?.GetType() ?? typeof(object)).ToArray(), null)?.Invoke(form, args)
-                ?? typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
-                    .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
+            return typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
         }
 
         static XtraTabControl Tabs(MainForm form)
