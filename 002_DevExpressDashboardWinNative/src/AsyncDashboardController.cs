@@ -51,17 +51,20 @@ namespace DevExpress.DashboardWin.Native {
 		/// A token is external when no cached source produced it.
 		/// </summary>
 		public override bool CheckIsTokenExternal(CancellationToken token) {
-			return loadingCache.Select(t => t.Item2).FirstOrDefault(s => s.Token.Equals(token)) == null;
+			lock(lockObject)
+				return loadingCache.Select(t => t.Item2).FirstOrDefault(s => s.Token.Equals(token)) == null;
 		}
 
 		public override void Dispose() {
 			base.Dispose();
 			// Pending loads are cancelled before their sources are disposed.
-			foreach(var item in loadingCache) {
-				item.Item2.Cancel();
-				item.Item2.Dispose();
+			lock(lockObject) {
+				foreach(var item in loadingCache) {
+					item.Item2.Cancel();
+					item.Item2.Dispose();
+				}
+				loadingCache.Clear();
 			}
-			loadingCache.Clear();
 		}
 		/// <summary>
 		/// async void, so exceptions from the data request are not returned to the caller; the

@@ -91,11 +91,16 @@ namespace VWall
             }
             catch (Exception exc)
             {
+                // A report that could not be built is not previewed; the UI thread reports the error.
+                rep = null;
             };
         }
         
         private void simpleButtonCreate_Click(object sender, System.EventArgs e)
         {
+            // DoEvents below lets a second click through while the first report is still built.
+            if (reportThread != null) return;
+            common.WaitForm waitForm = null;
             try
             {
 				reportThread = new Thread(new ThreadStart(CreateReport));
@@ -103,7 +108,7 @@ namespace VWall
                 // numbers and texts in the report match the user interface.
                 reportThread.CurrentCulture = Thread.CurrentThread.CurrentCulture;
                 reportThread.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
-                common.WaitForm waitForm = new common.WaitForm(VWallText.WaitText_Report, VWallText.WaitText_Header);
+                waitForm = new common.WaitForm(VWallText.WaitText_Report, VWallText.WaitText_Header);
                 waitForm.Show();
                 reportThread.Start();
                 // The UI thread polls instead of joining, and DoEvents keeps the wait form painted
@@ -118,11 +123,17 @@ namespace VWall
                 waitForm.Dispose();
 
                 // This point is reached only after the worker has finished, so rep holds the built
-                // document.
-                rep.ShowPreviewDialog();
+                // document, or null when building it failed.
+                if (rep != null)
+                    rep.ShowPreviewDialog();
+                else
+                    Global.Error(VWallText.Error_report_failed, VWallText.Header_error);
             }
             catch (Exception exc)
             {
+                reportThread = null;
+                if (waitForm != null)
+                    waitForm.Dispose();
             };
         }
 
@@ -259,6 +270,7 @@ namespace VWall
             }
             catch (Exception exc)
             {
+                throw;
             };
         }
 
@@ -289,6 +301,7 @@ namespace VWall
             }
             catch (Exception exc)
             {
+                throw;
             };
         }
 

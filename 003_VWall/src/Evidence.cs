@@ -790,6 +790,7 @@ namespace VWall {
 
 
                 //Berechnung der zul. Bruchlast NRd_A nach Anhang A
+                ca = 0;
                 if (hef2tef <= 18 && !wd.wallTopFloor) {
                     ca = 0.5;
                 }
@@ -865,7 +866,11 @@ namespace VWall {
                         statusA = EvidenceStatus.failed;
                 }
             }
-            catch (Exception) { }
+            catch (Exception) {
+                // A check whose calculation did not finish is not reported as passed.
+                if (status42 == EvidenceStatus.successful) status42 = EvidenceStatus.missing;
+                if (statusA == EvidenceStatus.successful) statusA = EvidenceStatus.missing;
+            }
         }
         #endregion
 

@@ -200,6 +200,10 @@ namespace VWall
                             return false;
                         }
                     }
+                    else
+                    {
+                        return false;
+                    }
                 }
 
                 // update view
@@ -611,6 +615,11 @@ namespace VWall
                     if (dlg.changed)
                     {
                         Global.project = new Project(dlg.project);
+                        // The wall tabs are rebuilt on the copied walls, so later wall edits reach
+                        // the project that is saved.
+                        int selected = xtraTabControlMain.SelectedTabPageIndex;
+                        UpdateProject();
+                        xtraTabControlMain.SelectedTabPageIndex = selected;
                         Global.setNeedSave();
                     }
                 }

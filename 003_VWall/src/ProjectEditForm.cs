@@ -279,6 +279,7 @@ namespace VWall
                     // path and sets changed. If the user cancels the file dialog, nothing changes.
                     textEditReportLogo.Text = dlg.FileName;
                 }
+                dlg.Dispose();
             }
             catch (System.Exception excep)
             {

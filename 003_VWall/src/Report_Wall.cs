@@ -996,6 +996,7 @@ namespace VWall
                     }
                     else
                     {
+                        xrPanelBrandfall.Visible = true;
                         xrRichText_alpha_6_fi.Visible = true;
                         xrRichText_alpha_6_fi.Text = VWallText.Brandfall_keine_Rechnung_rep;
                         xrRichText_alpha_6_fi.Rtf = Global.SetRichtext(xrRichText_alpha_6_fi);
@@ -1032,6 +1033,8 @@ namespace VWall
             }
             catch (Exception)
             {
+                // The report creation reports the error instead of printing a half-filled page.
+                throw;
             }
 
         }

@@ -108,6 +108,7 @@ namespace VWall
             elementHeight = orig.elementHeight;
             elementLength = orig.elementLength;
             ned = orig.ned;
+            qewd = orig.qewd;
             qed = orig.qed;
             // The copy keeps the same hashCode until Init gives it a new one.
             hashCode = orig.hashCode;

@@ -32,6 +32,7 @@ namespace VWall
             {
                 PictureNA2InfoForm f = new PictureNA2InfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -42,6 +43,7 @@ namespace VWall
             {
                 InfoBox f = new InfoBox("Info", Properties.VWallText.Info_Ned);
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -52,6 +54,7 @@ namespace VWall
             {
                 InfoBox f = new InfoBox("Info", Properties.VWallText.Qewd_Info);
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -62,6 +65,7 @@ namespace VWall
             {
                 InfoBox f = new InfoBox("Info", Properties.VWallText.Info_Factor);
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -77,6 +81,7 @@ namespace VWall
             {
                 RegularDimensionInfoForm f = new RegularDimensionInfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -911,16 +916,19 @@ namespace VWall
                 {
                     InfoBox f = new InfoBox("Info", Properties.VWallText.Info_BearingHeight_42 + Properties.VWallText.Brandlastfaktor_note);
                     f.ShowDialog();
+                    f.Dispose();
                 }
                 else if (wd.evidence_A)
                 {
                     InfoBox f = new InfoBox("Info", Properties.VWallText.Info_BearingHeight_A + Properties.VWallText.Brandlastfaktor_note);
                     f.ShowDialog();
+                    f.Dispose();
                 }
                 else
                 {
                     InfoBox f = new InfoBox("Info", Properties.VWallText.Info_BearingHeight_Both + Properties.VWallText.Brandlastfaktor_note);
                     f.ShowDialog();
+                    f.Dispose();
                 }
 
 
@@ -934,6 +942,7 @@ namespace VWall
             {
                 RegularDimensionInfoForm f = new RegularDimensionInfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -944,6 +953,7 @@ namespace VWall
             {
                 RegularDimensionInfoForm f = new RegularDimensionInfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -954,6 +964,7 @@ namespace VWall
             {
                 RegularDimensionInfoForm f = new RegularDimensionInfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -964,6 +975,7 @@ namespace VWall
             {
                 PictureNA2InfoForm f = new PictureNA2InfoForm();
                 f.ShowDialog();
+                f.Dispose();
             }
             catch (Exception) { }
         }
@@ -1163,8 +1175,12 @@ namespace VWall
                         // hold the dialog's own Load objects.
                         wd.loadList.Add(new Load(itm));
                     }
+                    // A changed list whose sum stays the same does not change N_Ed, so the save
+                    // flag is set here as well.
+                    Global.setNeedSave();
                     UpdateNed();
                 }
+                f.Dispose();
 
             }
             catch (Exception) { }

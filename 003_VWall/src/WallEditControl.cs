@@ -181,13 +181,13 @@ namespace VWall
 		{
 			try
 			{
-				// Compares for equality, so a state that combines Selected with other flags is not
-				// filled here.
-				if (e.State == DrawItemState.Selected)
+				// The appearance holds the colours of the item's state, so every item gets its
+				// background, highlighted or not.
+				using (SolidBrush back = new SolidBrush(e.Appearance.BackColor), fore = new SolidBrush(e.Appearance.ForeColor))
 				{
-					e.Cache.FillRectangle(new SolidBrush(e.Appearance.BackColor), e.Bounds);
+					e.Cache.FillRectangle(back, e.Bounds);
+					e.Cache.DrawString(EnumText((Enum)e.Item), e.Appearance.Font, fore, e.Bounds, e.Appearance.GetStringFormat());
 				}
-				e.Cache.DrawString(EnumText((Enum)e.Item), e.Appearance.Font, new SolidBrush(e.Appearance.ForeColor), e.Bounds, e.Appearance.GetStringFormat());
 				e.Handled = true;
 			}
 			catch (Exception) { }
@@ -761,6 +761,7 @@ namespace VWall
 			{
 				common.InfoBox ib = new common.InfoBox("Info", VWall.Properties.VWallText.Info_heigth);
 				ib.ShowDialog();
+				ib.Dispose();
 			}
 			catch (Exception) { }
 		}
@@ -771,6 +772,7 @@ namespace VWall
 			{
 				common.InfoBox ib = new common.InfoBox("Info", VWall.Properties.VWallText.Info_effectiveSpan);
 				ib.ShowDialog();
+				ib.Dispose();
 			}
 			catch (Exception) { }
 		}

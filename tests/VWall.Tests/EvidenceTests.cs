@@ -60,6 +60,15 @@ public class EvidenceTests
     }
 
     [Fact]
+    public void CalculationThatFails_IsNotReportedAsPassed()
+    {
+        WallData wd = Wall(false, 20);
+        wd.wallWidthIndex = 99;
+
+        Assert.Equal(EvidenceStatus.missing, Calc(wd).status42);
+    }
+
+    [Fact]
     public void NoCheckChosen()
     {
         WallData wd = Wall(false, 20);

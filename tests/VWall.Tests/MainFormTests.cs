@@ -181,16 +181,62 @@ namespace VWall.Tests
             }
         }
 
-        // Closes the next modal box with the given answer, as the user would.
-        static void AnswerNextDialog(DialogResult answer)
+        [Fact]
+        public void CancelledSaveDialog_KeepsTheUnsavedProject()
         {
+            using (var form = new MainForm(""))
+            {
+                Call(form, "barButtonItemFileNew_ItemClick", null, null);
+                Global.project.projectName = "Entwurf";
+                AnswerNextDialog(DialogResult.Yes, DialogResult.Cancel);
+                Call(form, "barButtonItemFileNew_ItemClick", null, null);
+
+                Assert.Equal("Entwurf", Global.project.projectName);
+                Assert.True(Global.needSave);
+            }
+        }
+
+        [Fact]
+        public void ProjectEdit_KeepsTheWallTabsOnTheProjectsWalls()
+        {
+            using (var form = new MainForm(""))
+            {
+                Call(form, "barButtonItemFileNew_ItemClick", null, null);
+                Global.project.wallList[0].qewd = 1.5;
+                double copiedQewd = 0;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    ProjectEditForm dlg = Application.OpenForms.OfType<ProjectEditForm>().FirstOrDefault();
+                    if (dlg == null) return;
+                    timer.Stop();
+                    copiedQewd = dlg.project.wallList[0].qewd;
+                    ((Control)typeof(ProjectEditForm).GetField("textEditProjectName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).Text = "Neubau";
+                    dlg.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                Call(form, "barButtonItemProjectEdit_ItemClick", null, null);
+
+                Assert.Equal(1.5, copiedQewd);
+                Assert.Equal("Neubau", Global.project.projectName);
+                var wdField = typeof(WallEditControl).GetField("wd", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Same(Global.project.wallList[0], wdField.GetValue(Tabs(form).TabPages[0].Controls.OfType<WallEditControl>().Single()));
+            }
+        }
+
+        // Closes the next modal boxes with the given answers, one each, as the user would.
+        static void AnswerNextDialog(params DialogResult[] answers)
+        {
+            var queue = new System.Collections.Generic.Queue<DialogResult>(answers);
+            Form answered = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != answered);
                 if (box == null) return;
-                timer.Stop();
-                box.DialogResult = answer;
+                answered = box;
+                box.DialogResult = queue.Dequeue();
+                if (queue.Count == 0) timer.Stop();
             };
             timer.Start();
         }

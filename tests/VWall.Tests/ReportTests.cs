@@ -2,11 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using reportGeneration;
 using VWall;
+using VWall.Properties;
 using Xunit;
 
 public class ReportTests
@@ -45,11 +47,7 @@ public class ReportTests
         WallData[] walls = NewProject();
         CreateReportForm form = new CreateReportForm();
         Global.reportSettings.AddRange(Global.availableReportSettings);
-        // The preview is modal: close it as soon as it waits for the user.
-        EventHandler close = (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) f.Close(); };
-        Application.Idle += close;
-        try { typeof(CreateReportForm).GetMethod("simpleButtonCreate_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty }); }
-        finally { Application.Idle -= close; }
+        Assert.Equal(new[] { "Vorschau" }, Erstellen(form));
 
         XtraReport rep = (XtraReport)typeof(CreateReportForm).GetField("rep", Hidden).GetValue(form);
         List<List<string>> pages = rep.Pages.Select(p => p.OfType<string>().ToList()).ToList();
@@ -63,6 +61,59 @@ public class ReportTests
         Assert.Equal("Wand B", pages[3][0]);
         Assert.Contains(ResultLine(walls[0], EvidenceStatus.successful, "≤"), pages[2]);
         Assert.Contains(ResultLine(walls[1], EvidenceStatus.failed, ">"), pages[4]);
+    }
+
+    // Clicks Erstellen and closes every modal window (preview or message) as soon as it waits for
+    // the user; returns their titles.
+    static List<string> Erstellen(CreateReportForm form)
+    {
+        List<string> shown = new List<string>();
+        EventHandler close = (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) { shown.Add(f.Text); f.Close(); }
+        };
+        Application.Idle += close;
+        try { typeof(CreateReportForm).GetMethod("simpleButtonCreate_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty }); }
+        finally { Application.Idle -= close; }
+        return shown;
+    }
+
+    [Fact]
+    public void SecondClickWhileTheReportIsBuilt_IsIgnored()
+    {
+        NewProject();
+        CreateReportForm form = new CreateReportForm();
+        Global.reportSettings.AddRange(Global.availableReportSettings);
+        // The build waits until the second click has been made.
+        ManualResetEventSlim clicked = new ManualResetEventSlim();
+        GenerateSubreport project = Global.genSubDict["Project"];
+        Global.genSubDict["Project"] = (br, rgs) => { clicked.Wait(5000); project(br, rgs); };
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+        timer.Tick += (s, e) =>
+        {
+            if (clicked.IsSet || typeof(CreateReportForm).GetField("reportThread", Hidden).GetValue(form) == null) return;
+            clicked.Set();
+            typeof(CreateReportForm).GetMethod("simpleButtonCreate_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty });
+        };
+        timer.Start();
+        List<string> shown = Erstellen(form);
+        timer.Dispose();
+
+        Assert.True(clicked.IsSet);
+        Assert.Equal(new[] { "Vorschau" }, shown);
+        Assert.Empty(Application.OpenForms.OfType<common.WaitForm>());
+    }
+
+    [Fact]
+    public void WallThatCannotBeFilled_GivesAnErrorAndNoPreview()
+    {
+        WallData[] walls = NewProject();
+        walls[1].wallWidthIndex = 99;
+        CreateReportForm form = new CreateReportForm();
+        Global.reportSettings.AddRange(Global.availableReportSettings);
+
+        Assert.Equal(new[] { VWallText.Header_error }, Erstellen(form));
+        Assert.Empty(Application.OpenForms.OfType<common.WaitForm>());
     }
 
     [Fact]

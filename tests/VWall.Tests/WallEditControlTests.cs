@@ -187,6 +187,24 @@ public class WallEditControlTests
     }
 
     [Fact]
+    public void LoadsEditedToTheSameSum_MarkTheProjectUnsaved()
+    {
+        WallData wd = Wall();
+        wd.loadList.Add(new Load { desc = "Decke", ned = 12.5 });
+        WallEditControl c = new WallEditControl(wd);
+        Global.needSave = false;
+
+        WithLoadsDialog(c, f =>
+        {
+            Type(Grid(f), 0, 0, "Dach");
+            Call(f, "simpleButtonOk_Click");
+        });
+
+        Assert.Equal("Dach", wd.loadList.Single().desc);
+        Assert.True(Global.needSave);
+    }
+
+    [Fact]
     public void CancelledLoadsDialogChangesNothing()
     {
         WallData wd = Wall();

@@ -187,6 +187,12 @@ namespace VWall.Properties {
             }
         }
         
+        internal static string Error_report_failed {
+            get {
+                return ResourceManager.GetString("Error_report_failed", resourceCulture);
+            }
+        }
+        
         internal static string Error_save_failed {
             get {
                 return ResourceManager.GetString("Error_save_failed", resourceCulture);
