@@ -478,7 +478,7 @@ namespace VWall
                 // The message table is built only when there is at least one message for the
                 // selected method. The panel-shift block at the end tests the inverse of this
                 // condition, and the two must stay in step.
-                if (ev.commonMsg.Count > 0 || (wd.evidence_42 && ev.ev42Msg.Count > 0) || (wd.evidence_A && ev.evAMsg.Count > 0))
+                if (ev.commonMsg.Count > 0 || (wd.evidence_42 && ev.ev42Msg.Count > 0) || (!wd.evidence_42 && wd.evidence_A && ev.evAMsg.Count > 0))
                 {
                     columns.Clear();
                     columns.Add(new ReportColumnParams("Plausibilitätsprüfungen", "", "l", "", 1500, false));
@@ -516,7 +516,7 @@ namespace VWall
                             data.Add(row);
                         }
                     }
-                    else if (wd.evidence_A && ev.evAMsg.Count > 0)
+                    else if (!wd.evidence_42 && wd.evidence_A && ev.evAMsg.Count > 0)
                     {
                         row = new List<object>();
                         row.Add("Anwendungsbedingungen nach Anhang A");
@@ -1015,7 +1015,7 @@ namespace VWall
                 {
                     if (!wd.evidence_42 || ev.ev42Msg.Count == 0)
                     {
-                        if (!wd.evidence_A || ev.evAMsg.Count == 0)
+                        if (wd.evidence_42 || !wd.evidence_A || ev.evAMsg.Count == 0)
                         {
                             // Units are tenths of a millimetre, because Dpi is 254. A 40-unit
                             // panel gives moveUp = 50, which shifts the panels up by 5 mm.
