@@ -42,8 +42,7 @@ namespace DevExpress.DashboardWin.Native {
 		public override void OnDataLoaded() {
 			lock(lockObject)
 				if(loadingCache.Count > 0) {
-					var current = loadingCache[0];
-					current.Item2.Dispose();
+					loadingCache[0].Item2.Dispose();
 					loadingCache.RemoveAt(0);
 				}
 		}
