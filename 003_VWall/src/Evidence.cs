@@ -73,16 +73,16 @@ namespace VWall {
                 }
 
                 //Aufruf der Variablen und gegebenenfalls Umrechnung der Einheiten für den Übergabebereich: [mm]
-                int a = Global.wallWidth[wd.wallWidthIndex];
-                int e = wd.bearingHeight;
-                double q = wd.wallHeight;
-                double r = wd.distance;
-                double s = wd.regularDimension;
-                double t = wd.elementHeight;
-                double u = wd.elementLength;
-                double v = wd.effectiveSpan;
+                int wallWidth = Global.wallWidth[wd.wallWidthIndex];
+                int bearingDepth = wd.bearingHeight;
+                double wallHeight = wd.wallHeight;
+                double distance = wd.distance;
+                double regularDimension = wd.regularDimension;
+                double elementHeight = wd.elementHeight;
+                double elementLength = wd.elementLength;
+                double effectiveSpan = wd.effectiveSpan;
                 if (wd.effectiveSpanRate)
-                    v = v * 0.85;
+                    effectiveSpan = effectiveSpan * 0.85;
 
                 bool b_planelementeInside = false;
                 if (wd.holdingIndex > 0 && wd._stoneType == StoneType.Planelemente)
@@ -96,14 +96,14 @@ namespace VWall {
                             status42 = EvidenceStatus.missing;
                         }
                         //Überprüfung der Anwendungsbedingungen für die Mindestwanddicke
-                        if (a >= 365) {
-                            if (e < 0.45 * a) {
+                        if (wallWidth >= 365) {
+                            if (bearingDepth < 0.45 * wallWidth) {
                                 ev42Msg.Add("Die eingegebenen Werte für a und t erfüllen nicht die Anwendungsbedingungen nach Abschnitt 4.2");
                                 status42 = EvidenceStatus.missing;
                             }
                         }
                         else {
-                            if (e < 0.5 * a || e < 100) {
+                            if (bearingDepth < 0.5 * wallWidth || bearingDepth < 100) {
                                 ev42Msg.Add("Die eingegebenen Werte für a und t erfüllen nicht die Anwendungsbedingungen nach Abschnitt 4.2");
                                 status42 = EvidenceStatus.missing;
                             }
@@ -111,36 +111,36 @@ namespace VWall {
 
                         //Überprüfung der Anwendungsbedingungen für lol, hu
                         if (b_planelementeInside) {
-                            if (s < 0.2 * t || s < 125) {
+                            if (regularDimension < 0.2 * elementHeight || regularDimension < 125) {
                                 ev42Msg.Add("Die eingegebenen Werte für l_ol und h_u erfüllen nicht die Anwendungsbedingungen nach Abschnitt 4.2");
                                 status42 = EvidenceStatus.missing;
                             }
                         }
 
                         //Überprüfung der Bedingungen für die Deckenstützweite
-                        if (v > 6 && !wd.reduceLoad || v == 0) {
+                        if (effectiveSpan > 6 && !wd.reduceLoad || effectiveSpan == 0) {
                             ev42Msg.Add("Die Bedingungen für die Deckenstützweite sind nicht eingehalten");
                             status42 = EvidenceStatus.missing;
                         }
 
                         //Überprüfung der Bedingungen für die lichte Wandhöhe
-                        if (q == 0) {
+                        if (wallHeight == 0) {
                             ev42Msg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             status42 = EvidenceStatus.missing;
                         }
 
                         double maxWallHeightDT = 2.75;
                         double maxWallHeightIT = 2.75;
-                        double maxWallDimHeight = Math.Round(12 * (a / 1000.0), 2);
+                        double maxWallDimHeight = Math.Round(12 * (wallWidth / 1000.0), 2);
 
                         //Überprüfung der Bedingungen für die maximale Wandhöhe
-                        if (e == a) {	//vollflächig Aufgelagert
+                        if (bearingDepth == wallWidth) {	//vollflächig Aufgelagert
                             if (wd.wallTypeIndex == 0 || wd.wallTypeIndex == 1) {
                                 if (wd._brickType == MaterialType.Porenbetonsteine) {
-                                    if (a < 240) {
+                                    if (wallWidth < 240) {
                                         if (wd.mat_fk >= 1.8) {
                                             maxWallHeightDT = 3.6;
-                                            if (q > 2.75 && q <= maxWallHeightDT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightDT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
@@ -149,10 +149,10 @@ namespace VWall {
                                         maxWallHeightDT = 10;
                                 }
                                 else if (wd._brickType != MaterialType.Porenbetonsteine && !DIN_EN_1996_1_1_NA_DE_Tables.isLmMortar(wd._mortarType)) {
-                                    if (a < 240) {
+                                    if (wallWidth < 240) {
                                         if (wd.mat_fk >= 3.5) {
                                             maxWallHeightDT = 3.6;
-                                            if (q > 2.75 && q <= maxWallHeightDT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightDT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
@@ -163,179 +163,179 @@ namespace VWall {
                             }
                             else {
                                 if (wd._brickType == MaterialType.Porenbetonsteine) {
-                                    if (a < 150) {
+                                    if (wallWidth < 150) {
                                         if (wd.mat_fk >= 1.8) {
                                             maxWallHeightIT = 2.75;
                                         }
                                     }
-                                    else if (a < 175) {
+                                    else if (wallWidth < 175) {
                                         if (wd.mat_fk >= 1.8) {
                                             maxWallHeightIT = 2.75;
                                         }
                                     }
-                                    else if (a < 200) {
+                                    else if (wallWidth < 200) {
                                         if (wd.mat_fk >= 1.8 && wd.mat_fk < 3) {
                                             maxWallHeightIT = 2.75;
                                         }
                                         else if (wd.mat_fk >= 3) {
                                             maxWallHeightIT = 3.3;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
-                                    else if (a < 240) {
+                                    else if (wallWidth < 240) {
                                         if (wd.mat_fk >= 1.8 && wd.mat_fk < 3) {
                                             maxWallHeightIT = 3.3;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 3) {
                                             maxWallHeightIT = 3.6;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
-                                    else if (a < 300) {
+                                    else if (wallWidth < 300) {
                                         if (wd.mat_fk >= 1.8) {
                                             maxWallDimHeight = 3.6;
-                                            if (q > 2.75 && q <= maxWallDimHeight) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallDimHeight) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
                                     else {
                                         if (wd.mat_fk >= 1.8) {
-                                            maxWallDimHeight = Math.Round(12 * (a / 1000.0), 2);
+                                            maxWallDimHeight = Math.Round(12 * (wallWidth / 1000.0), 2);
                                         }
                                     }
                                 }
                                 else if (wd._brickType != MaterialType.Porenbetonsteine && !DIN_EN_1996_1_1_NA_DE_Tables.isLmMortar(wd._mortarType)) {
-                                    if (a < 150) {
+                                    if (wallWidth < 150) {
                                         if (wd.mat_fk >= 3.5)
                                             maxWallHeightIT = 2.75;
                                     }
-                                    else if (a < 175) {
+                                    else if (wallWidth < 175) {
                                         if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                             maxWallHeightIT = 2.75;
                                         }
                                         else if (wd.mat_fk >= 5 && wd.mat_fk < 10 && wd._brickType != MaterialType.Kalksandsteine) {
                                             maxWallHeightIT = 3;
                                             if (wd._brickType == MaterialType.Leichtbetonsteine) {
-                                                if (q > 2.75 && q <= maxWallHeightIT) {
+                                                if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                     ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.1));
                                                 }
                                             }
                                             else {
-                                                if (q > 2.75 && q <= maxWallHeightIT) {
+                                                if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                     ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                                 }
                                             }
                                         }
                                         else if (wd.mat_fk >= 5.5 && wd.mat_fk < 10 && wd._brickType == MaterialType.Kalksandsteine) {
                                             maxWallHeightIT = 3;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 10) {
                                             maxWallHeightIT = 3.3;
-                                            if (q > 2.75 && q <= 3) {
+                                            if (wallHeight > 2.75 && wallHeight <= 3) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                             }
-                                            else if (q > 2.75 && q <= maxWallHeightIT) {
+                                            else if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
-                                    else if (a < 200) {
+                                    else if (wallWidth < 200) {
                                         if (wd.mat_fk >= 3.5 && wd.mat_fk < 5 && wd._brickType != MaterialType.Mauerziegel ||
                                             wd.mat_fk >= 3.5 && wd.mat_fk < 4.7 && wd._brickType == MaterialType.Mauerziegel) {
                                             maxWallHeightIT = 3;
                                             if (wd._brickType == MaterialType.Leichtbetonsteine) {
-                                                if (q > 2.75 && q <= maxWallHeightIT) {
+                                                if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                     ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.1));
                                                 }
                                             }
                                             else {
-                                                if (q > 2.75 && q <= maxWallHeightIT) {
+                                                if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                     ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                                 }
                                             }
                                         }
                                         else if (wd.mat_fk >= 4.7 && wd.mat_fk < 10 && wd._brickType == MaterialType.Mauerziegel) {
                                             maxWallHeightIT = 3.3;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 5 && wd.mat_fk < 10 && wd._brickType != MaterialType.Mauerziegel) {
                                             maxWallHeightIT = 3.3;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 10) {
                                             maxWallHeightIT = 3.6;
-                                            if (q > 2.75 && q <= 3) {
+                                            if (wallHeight > 2.75 && wallHeight <= 3) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                             }
-                                            else if (q > 2.75 && q <= maxWallHeightIT) {
+                                            else if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
-                                    else if (a < 240) {
+                                    else if (wallWidth < 240) {
                                         if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                             maxWallHeightIT = 3.6;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 5 && wd.mat_fk < 10) {
                                             maxWallHeightIT = 3.6;
-                                            if (q > 2.75 && q <= maxWallHeightIT) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 10) {
                                             maxWallHeightIT = 3.6;
-                                            if (q > 2.75 && q <= 3) {
+                                            if (wallHeight > 2.75 && wallHeight <= 3) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                             }
-                                            else if (q > 2.75 && q <= maxWallHeightIT) {
+                                            else if (wallHeight > 2.75 && wallHeight <= maxWallHeightIT) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
-                                    else if (a < 300) {
+                                    else if (wallWidth < 300) {
                                         if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                             maxWallDimHeight = 3.6;
-                                            if (q > 2.75 && q <= maxWallDimHeight) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallDimHeight) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 5 && wd.mat_fk < 10) {
                                             maxWallDimHeight = 3.6;
-                                            if (q > 2.75 && q <= maxWallDimHeight) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallDimHeight) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                         else if (wd.mat_fk >= 10) {
                                             maxWallDimHeight = 3.6;
-                                            if (q > 2.75 && q <= 3) {
+                                            if (wallHeight > 2.75 && wallHeight <= 3) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                             }
-                                            else if (q > 2.75 && q <= maxWallDimHeight) {
+                                            else if (wallHeight > 2.75 && wallHeight <= maxWallDimHeight) {
                                                 ev42Msg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
                                     else {
                                         if (wd.mat_fk >= 3.5) {
-                                            maxWallDimHeight = Math.Round(12 * (a / 1000.0), 2);
+                                            maxWallDimHeight = Math.Round(12 * (wallWidth / 1000.0), 2);
                                         }
                                     }
                                 }
@@ -343,24 +343,24 @@ namespace VWall {
                         }
 
                         if (wd.wallTypeIndex == 0 || wd.wallTypeIndex == 1) {
-                            if (q > maxWallHeightDT) {
+                            if (wallHeight > maxWallHeightDT) {
                                 ev42Msg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                                 status42 = EvidenceStatus.missing;
                             }
                         }
-                        else if (a < 240) {
-                            if (q > maxWallHeightIT) {
+                        else if (wallWidth < 240) {
+                            if (wallHeight > maxWallHeightIT) {
                                 ev42Msg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                                 status42 = EvidenceStatus.missing;
                             }
                         }
-                        else if (q > maxWallDimHeight) {
+                        else if (wallHeight > maxWallDimHeight) {
                             ev42Msg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             status42 = EvidenceStatus.missing;
                         }
 
                         //Überprüfung der Bedingungen für die Auflagertiefe
-                        if (e > a) {
+                        if (bearingDepth > wallWidth) {
                             ev42Msg.Add("Die Bedingungen für die Auflagertiefe sind nicht eingehalten");
                             status42 = EvidenceStatus.missing;
                         }
@@ -377,7 +377,7 @@ namespace VWall {
                         }
 
                         //Überprüfung der Steifigkeit b, b'
-                        if (wd.holdingIndex > 0 && r <= 0) {
+                        if (wd.holdingIndex > 0 && distance <= 0) {
                             ev42Msg.Add("Der Wert b, b' ist noch anzugeben");
                             status42 = EvidenceStatus.missing;
                         }
@@ -392,19 +392,19 @@ namespace VWall {
                         statusA = EvidenceStatus.missing;
                     }
                     //Überprüfung der Anwendungsbedingungen für die Mindestwanddicke
-                    if (e < a && a < 365) {
+                    if (bearingDepth < wallWidth && wallWidth < 365) {
                         evAMsg.Add("Die Mindestwanddicke für eine teilaufliegende Wand (a < t) ist nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
 
                     //Überprüfung der Bedingungen für die Deckenstützweite	    
-                    if (v > 6 && !wd.reduceLoad || v == 0) {
+                    if (effectiveSpan > 6 && !wd.reduceLoad || effectiveSpan == 0) {
                         evAMsg.Add("Die Bedingungen für die Deckenstützweite sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
 
                     //Überprüfung der Bedingungen für die lichte Wandhöhe
-                    if (q == 0) {
+                    if (wallHeight == 0) {
                         evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
@@ -412,14 +412,14 @@ namespace VWall {
                     //Überprüfung der Bedingungen für die maximale Wandhöhe
                     double maxWallHeightDTa = 2.75;
                     double maxWallHeightITa = 2.75;
-                    double maxWallDimHeighta = Math.Round(12 * (a / 1000.0), 2);
-                    if (e == a) {	//vollflächig Aufgelagert
+                    double maxWallDimHeighta = Math.Round(12 * (wallWidth / 1000.0), 2);
+                    if (bearingDepth == wallWidth) {	//vollflächig Aufgelagert
                         if (wd.wallTypeIndex == 0 || wd.wallTypeIndex == 1) {
                             if (wd._brickType == MaterialType.Porenbetonsteine) {
-                                if (a < 240) {
+                                if (wallWidth < 240) {
                                     if (wd.mat_fk >= 1.8) {
                                         maxWallHeightDTa = 3.6;
-                                        if (q > 2.75 && q <= maxWallHeightDTa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightDTa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
@@ -428,10 +428,10 @@ namespace VWall {
                                     maxWallHeightDTa = 10;
                             }
                             else if (wd._brickType != MaterialType.Porenbetonsteine && !DIN_EN_1996_1_1_NA_DE_Tables.isLmMortar(wd._mortarType)) {
-                                if (a < 240) {
+                                if (wallWidth < 240) {
                                     if (wd.mat_fk >= 3.5) {
                                         maxWallHeightDTa = 3.6;
-                                        if (q > 2.75 && q <= maxWallHeightDTa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightDTa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
@@ -442,179 +442,179 @@ namespace VWall {
                         }
                         else {
                             if (wd._brickType == MaterialType.Porenbetonsteine) {
-                                if (a < 150) {
+                                if (wallWidth < 150) {
                                     if (wd.mat_fk >= 1.8) {
                                         maxWallHeightITa = 2.75;
                                     }
                                 }
-                                else if (a < 175) {
+                                else if (wallWidth < 175) {
                                     if (wd.mat_fk >= 1.8) {
                                         maxWallHeightITa = 2.75;
                                     }
                                 }
-                                else if (a < 200) {
+                                else if (wallWidth < 200) {
                                     if (wd.mat_fk >= 1.8 && wd.mat_fk < 3) {
                                         maxWallHeightITa = 2.75;
                                     }
                                     else if (wd.mat_fk >= 3) {
                                         maxWallHeightITa = 3.3;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
-                                else if (a < 240) {
+                                else if (wallWidth < 240) {
                                     if (wd.mat_fk >= 1.8 && wd.mat_fk < 3) {
                                         maxWallHeightITa = 3.3;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 3) {
                                         maxWallHeightITa = 3.6;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
-                                else if (a < 300) {
+                                else if (wallWidth < 300) {
                                     if (wd.mat_fk >= 1.8) {
                                         maxWallDimHeighta = 3.6;
-                                        if (q > 2.75 && q <= maxWallDimHeighta) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallDimHeighta) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
                                 else {
                                     if (wd.mat_fk >= 1.8) {
-                                        maxWallDimHeighta = Math.Round(12 * (a / 1000.0), 2);
+                                        maxWallDimHeighta = Math.Round(12 * (wallWidth / 1000.0), 2);
                                     }
                                 }
                             }
                             else if (wd._brickType != MaterialType.Porenbetonsteine && !DIN_EN_1996_1_1_NA_DE_Tables.isLmMortar(wd._mortarType)) {
-                                if (a < 150) {
+                                if (wallWidth < 150) {
                                     if (wd.mat_fk >= 3.5)
                                         maxWallHeightITa = 2.75;
                                 }
-                                else if (a < 175) {
+                                else if (wallWidth < 175) {
                                     if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                         maxWallHeightITa = 2.75;
                                     }
                                     else if (wd.mat_fk >= 5 && wd.mat_fk < 10 && wd._brickType != MaterialType.Kalksandsteine) {
                                         maxWallHeightITa = 3;
                                         if (wd._brickType == MaterialType.Leichtbetonsteine) {
-                                            if (q > 2.75 && q <= maxWallHeightITa) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                                 evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.1));
                                             }
                                         }
                                         else {
-                                            if (q > 2.75 && q <= maxWallHeightITa) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                                 evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
                                     else if (wd.mat_fk >= 5.5 && wd.mat_fk < 10 && wd._brickType == MaterialType.Kalksandsteine) {
                                         maxWallHeightITa = 3;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 10) {
                                         maxWallHeightITa = 3.3;
-                                        if (q > 2.75 && q <= 3) {
+                                        if (wallHeight > 2.75 && wallHeight <= 3) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                         }
-                                        else if (q > 2.75 && q <= maxWallHeightITa) {
+                                        else if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
-                                else if (a < 200) {
+                                else if (wallWidth < 200) {
                                     if (wd.mat_fk >= 3.5 && wd.mat_fk < 5 && wd._brickType != MaterialType.Mauerziegel ||
                                         wd.mat_fk >= 3.5 && wd.mat_fk < 4.7 && wd._brickType == MaterialType.Mauerziegel) {
                                         maxWallHeightITa = 3;
                                         if (wd._brickType == MaterialType.Leichtbetonsteine) {
-                                            if (q > 2.75 && q <= maxWallHeightITa) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                                 evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.1));
                                             }
                                         }
                                         else {
-                                            if (q > 2.75 && q <= maxWallHeightITa) {
+                                            if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                                 evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                             }
                                         }
                                     }
                                     else if (wd.mat_fk >= 4.7 && wd.mat_fk < 10 && wd._brickType == MaterialType.Mauerziegel) {
                                         maxWallHeightITa = 3.3;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 5 && wd.mat_fk < 10 && wd._brickType != MaterialType.Mauerziegel) {
                                         maxWallHeightITa = 3.3;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 10) {
                                         maxWallHeightITa = 3.6;
-                                        if (q > 2.75 && q <= 3) {
+                                        if (wallHeight > 2.75 && wallHeight <= 3) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                         }
-                                        else if (q > 2.75 && q <= maxWallHeightITa) {
+                                        else if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
-                                else if (a < 240) {
+                                else if (wallWidth < 240) {
                                     if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                         maxWallHeightITa = 3.6;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 5 && wd.mat_fk < 10) {
                                         maxWallHeightITa = 3.6;
-                                        if (q > 2.75 && q <= maxWallHeightITa) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 10) {
                                         maxWallHeightITa = 3.6;
-                                        if (q > 2.75 && q <= 3) {
+                                        if (wallHeight > 2.75 && wallHeight <= 3) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                         }
-                                        else if (q > 2.75 && q <= maxWallHeightITa) {
+                                        else if (wallHeight > 2.75 && wallHeight <= maxWallHeightITa) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
-                                else if (a < 300) {
+                                else if (wallWidth < 300) {
                                     if (wd.mat_fk >= 3.5 && wd.mat_fk < 5) {
                                         maxWallDimHeighta = 3.6;
-                                        if (q > 2.75 && q <= maxWallDimHeighta) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallDimHeighta) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 5 && wd.mat_fk < 10) {
                                         maxWallDimHeighta = 3.6;
-                                        if (q > 2.75 && q <= maxWallDimHeighta) {
+                                        if (wallHeight > 2.75 && wallHeight <= maxWallDimHeighta) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                     else if (wd.mat_fk >= 10) {
                                         maxWallDimHeighta = 3.6;
-                                        if (q > 2.75 && q <= 3) {
+                                        if (wallHeight > 2.75 && wallHeight <= 3) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 2.20));
                                         }
-                                        else if (q > 2.75 && q <= maxWallDimHeighta) {
+                                        else if (wallHeight > 2.75 && wallHeight <= maxWallDimHeighta) {
                                             evAMsg.Add(string.Format(VWallText.WallHeightMsg_Innenwand, 1.25));
                                         }
                                     }
                                 }
                                 else {
                                     if (wd.mat_fk >= 3.5) {
-                                        maxWallDimHeighta = Math.Round(12 * (a / 1000.0), 2);
+                                        maxWallDimHeighta = Math.Round(12 * (wallWidth / 1000.0), 2);
                                     }
                                 }
                             }
@@ -622,55 +622,55 @@ namespace VWall {
                     }
 
                     if (wd.wallTypeIndex == 0 || wd.wallTypeIndex == 1) {
-                        if (q > maxWallHeightDTa) {
+                        if (wallHeight > maxWallHeightDTa) {
                             evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             statusA = EvidenceStatus.missing;
                         }
                     }
-                    else if (a < 240) {
-                        if (q > maxWallHeightITa) {
+                    else if (wallWidth < 240) {
+                        if (wallHeight > maxWallHeightITa) {
                             evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             statusA = EvidenceStatus.missing;
                         }
                     }
-                    else if (q > maxWallDimHeighta) {
+                    else if (wallHeight > maxWallDimHeighta) {
                         evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
 
                     if (wd.wallTypeIndex == 0 || wd.wallTypeIndex == 1) {
-                        if (q > Math.Max(3, maxWallHeightDTa)) {
+                        if (wallHeight > Math.Max(3, maxWallHeightDTa)) {
                             evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             statusA = EvidenceStatus.missing;
                         }
                     }
-                    else if (a < 240) {
-                        if (q > Math.Max(3, maxWallHeightITa)) {
+                    else if (wallWidth < 240) {
+                        if (wallHeight > Math.Max(3, maxWallHeightITa)) {
                             evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                             statusA = EvidenceStatus.missing;
                         }
                     }
-                    else if (q > Math.Max(3, maxWallDimHeighta)) {
+                    else if (wallHeight > Math.Max(3, maxWallDimHeighta)) {
                         evAMsg.Add("Die Bedingungen für die lichte Wandhöhe sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
 
                     //Überprüfung der Anwendungsbedingungen für lol, hu
                     if (b_planelementeInside) {
-                        if (s < 0.2 * t || s < 125) {
+                        if (regularDimension < 0.2 * elementHeight || regularDimension < 125) {
                             evAMsg.Add("Die eingegebenen Werte für l_ol und h_u erfüllen nicht die Anwendungsbedingungen nach Anhang A");
                             statusA = EvidenceStatus.missing;
                         }
                     }
 
                     //Überprüfung der Bedingungen für die Auflagertiefe
-                    if (e < 2.0 / 3.0 * a || e < 85) {
+                    if (bearingDepth < 2.0 / 3.0 * wallWidth || bearingDepth < 85) {
                         evAMsg.Add("Die Bedingungen für die Auflagertiefe sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
 
                     //Überprüfung der Bedingungen für die Auflagertiefe
-                    if (e > a) {
+                    if (bearingDepth > wallWidth) {
                         evAMsg.Add("Die Bedingungen für die Auflagertiefe sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
@@ -688,7 +688,7 @@ namespace VWall {
                     }
 
                     //Überprüfung der Steifigkeit b, b'
-                    if (wd.holdingIndex > 0 && r <= 0) {
+                    if (wd.holdingIndex > 0 && distance <= 0) {
                         evAMsg.Add("Der Wert b, b' ist noch anzugeben");
                         statusA = EvidenceStatus.missing;
                     }
@@ -697,17 +697,17 @@ namespace VWall {
 
                 //Berechnung der wirksamen Knicklänge
                 p2 = 1;
-                if ((a >= 240 && e >= 175) || (a < 240 && e == a)) {
-                    if (a <= 175)
+                if ((wallWidth >= 240 && bearingDepth >= 175) || (wallWidth < 240 && bearingDepth == wallWidth)) {
+                    if (wallWidth <= 175)
                         p2 = 0.75;
-                    else if (175 < a && a <= 250)
+                    else if (175 < wallWidth && wallWidth <= 250)
                         p2 = 0.9;
                     else
                         p2 = 1;
                 }
 
-                hu2lu = t / u;
-                lol2hu = s / t;
+                hu2lu = elementHeight / elementLength;
+                lol2hu = regularDimension / elementHeight;
 
                 //Berechnung Faktor a3, a4
                 a3 = 1.0; a4 = 1.0;
@@ -731,31 +731,31 @@ namespace VWall {
 
                 //Ermittlung Knicklänge
                 bool b_check = false;
-                if (wd.holdingIndex == 2 && (r * 1000) > 30 * a || wd.holdingIndex == 1 && (r * 1000) > 15 * a)
+                if (wd.holdingIndex == 2 && (distance * 1000) > 30 * wallWidth || wd.holdingIndex == 1 && (distance * 1000) > 15 * wallWidth)
                     b_check = true;
                 if (wd.holdingIndex == 0 || b_check)
                     h_ef = p2 * wd.wallHeight;
                 else if (wd.holdingIndex == 1) {
-                    double h = 1.0 / (1.0 + Math.Pow(a3 * (p2 * q) / (3.0 * r), 2.0)) * p2 * q;
-                    h_ef = Math.Max(h, 0.30 * q);
+                    double h = 1.0 / (1.0 + Math.Pow(a3 * (p2 * wallHeight) / (3.0 * distance), 2.0)) * p2 * wallHeight;
+                    h_ef = Math.Max(h, 0.30 * wallHeight);
                 }
                 else if (wd.holdingIndex == 2) {
-                    if (a4 * (q / r) <= 1)
-                        h_ef = (1.0 / (1.0 + Math.Pow((a4 * (p2 * q) / r), 2))) * p2 * q;
+                    if (a4 * (wallHeight / distance) <= 1)
+                        h_ef = (1.0 / (1.0 + Math.Pow((a4 * (p2 * wallHeight) / distance), 2))) * p2 * wallHeight;
                     else
-                        h_ef = r / (2 * a4);
+                        h_ef = distance / (2 * a4);
 
                 }
                 if (wd.evidence_A)
-                    if (h_ef / (a / 1000.0) > 21) {
+                    if (h_ef / (wallWidth / 1000.0) > 21) {
                         evAMsg.Add("Die Bedingungen für die Schlankheit sind nicht eingehalten");
                         statusA = EvidenceStatus.missing;
                     }
-                hef2tef = (h_ef * 1000.0) / a;
+                hef2tef = (h_ef * 1000.0) / wallWidth;
 
                 //Berechnung der Mindestdruckfestigkeit fd für nicht brandschutztechnisch Nachweisen nach Abschnitt 4.2
                 double f_k = wd.mat_fk;
-                A = (a * 1) * 1000;
+                A = (wallWidth * 1) * 1000;
                 double gamma_m = 1.5;
                 double alpha = 0.85;
                 f_d = alpha * (wd.mat_fk / gamma_m);
@@ -765,22 +765,22 @@ namespace VWall {
 
                 //Berechnung Phi1
                 if (f_k >= 1.8)
-                    phi1 = Math.Min((1.6 - v / 6) * ((double)e / (double)a), 0.9 * ((double)e / (double)a));
+                    phi1 = Math.Min((1.6 - effectiveSpan / 6) * ((double)bearingDepth / wallWidth), 0.9 * ((double)bearingDepth / wallWidth));
                 else
-                    phi1 = Math.Min((1.6 - v / 5) * ((double)e / (double)a), 0.9 * ((double)e / (double)a));
+                    phi1 = Math.Min((1.6 - effectiveSpan / 5) * ((double)bearingDepth / wallWidth), 0.9 * ((double)bearingDepth / wallWidth));
 
                 //Besonderheiten bei letztem Geschoss
                 if (wd.wallTopFloor) {
-                    phi1 = 0.333 * ((double)e / (double)a);
+                    phi1 = 0.333 * ((double)bearingDepth / wallWidth);
                     if (wd.effectiveSpanRate)
-                        phi1 = 0.400 * ((double)e / (double)a);
+                        phi1 = 0.400 * ((double)bearingDepth / wallWidth);
                 }
                 else if (wd.reduceLoad)
                     phi1 = 0.9;
 
 
                 //Berechnung Phi2
-                phi2 = 0.85 * ((double)e / (double)a) - 0.0011 * Math.Pow(h_ef * 1000 / a, 2);
+                phi2 = 0.85 * ((double)bearingDepth / wallWidth) - 0.0011 * Math.Pow(h_ef * 1000 / wallWidth, 2);
                 phiS = Math.Min(phi1, phi2);
 
                 if (wd.wallTypeIndex == 0)
@@ -802,16 +802,16 @@ namespace VWall {
                 }
 
                 // Nachweis ohne 4.2
-                if (wd.evidence_A && hef2tef <= 18 && !wd.wallTopFloor && f_k < 1.8 && v > 5.5)
+                if (wd.evidence_A && hef2tef <= 18 && !wd.wallTopFloor && f_k < 1.8 && effectiveSpan > 5.5)
                     ca = 0.4;
                 if (wd.evidence_A)
-                    if ((f_k >= 1.8 && v > 5 || f_k < 1.8 && v > 4 ) || wd.wallTopFloor)
-                        ca = ca * ((double)e / (double)a);
+                    if ((f_k >= 1.8 && effectiveSpan > 5 || f_k < 1.8 && effectiveSpan > 4 ) || wd.wallTopFloor)
+                        ca = ca * ((double)bearingDepth / wallWidth);
 
                 NRd_A = ca * f_d * A / 1000;
 
                 //Belastung aus Eigengewicht Wand
-                EG = 1.35 * (a / 1000.0) * wd.bulkDensity * 1 * q;
+                EG = 1.35 * (wallWidth / 1000.0) * wd.bulkDensity * 1 * wallHeight;
 
                 alpha_6_fi = 0;
                 alpha_fi = 0;
@@ -832,10 +832,10 @@ namespace VWall {
                     k0 = 1.25;
 
                 if (hef2tef < 10) { //NiP
-                    alpha_6_fi = omega * Ned_fi / (a * (f_k / k0));
+                    alpha_6_fi = omega * Ned_fi / (wallWidth * (f_k / k0));
                 }
                 else if (10 <= hef2tef && hef2tef <= 25) {
-                    alpha_6_fi = omega * (15.0 / (25 - (h_ef * 1000) / a)) * Ned_fi / (a * (f_k / k0));
+                    alpha_6_fi = omega * (15.0 / (25 - (h_ef * 1000) / wallWidth)) * Ned_fi / (wallWidth * (f_k / k0));
                 }
                 alpha_fi = Ned_fi / Nrd_fi;
 
