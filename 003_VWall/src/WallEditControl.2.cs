@@ -101,7 +101,7 @@ namespace VWall
                 // same order as matComb.
                 if (comboBoxBrickType.SelectedIndex != -1)
                 {
-                    var s = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex];
+                    var allowedMaterial = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex];
 
                     // Each dependent combo is emptied first and then set to -1. Its handler is
                     // then called directly with null arguments so that its else branch resets the
@@ -132,7 +132,7 @@ namespace VWall
                     // one.
                     wd._brickType = (Masonry_DefinitionsDIN_EN.MaterialType)comboBoxBrickType.SelectedItem;
 
-                    foreach (var v in s.stoneComb)
+                    foreach (var v in allowedMaterial.stoneComb)
                     {
                         comboBoxStoneType.Properties.Items.Add(v.stone);
                     }
@@ -191,7 +191,7 @@ namespace VWall
                 double stone_val = 0;
                 double mortar_val = 0;
                 double ELModFactor = 0;
-                double density = 0;
+                double f_k = 0;
 
                 // Each selection is turned into a table index. A value not listed below keeps -1,
                 // and the table getters receive -1 as they are.
@@ -307,9 +307,8 @@ namespace VWall
                 DIN_EN_1996_1_1_NA_DE_Tables.GetFvk0Value(mortarind);
                 ELModFactor = DIN_EN_1996_1_1_NA_DE_Tables.GetEModFactor(brickind);
 
-                // The combined value is stored in wd.mat_fk and shown in textEditf_k, whatever the
-                // local name says. The blocks below can replace it for specific combinations.
-                density = DIN_EN_1996_1_1_NA_DE_Tables.GetFkValue(wd._brickType, wd._stoneType, wd._mortarType, wd._stoneType2, stone_val, mortar_val);
+                // The blocks below can replace f_k for specific combinations.
+                f_k = DIN_EN_1996_1_1_NA_DE_Tables.GetFkValue(wd._brickType, wd._stoneType, wd._mortarType, wd._stoneType2, stone_val, mortar_val);
 
                 // The override blocks run after the table lookup and replace its result. If a
                 // combination matched more than one block, the last one to assign would win.
@@ -321,11 +320,11 @@ namespace VWall
                         // bulk density class item holds the same double literal.
                         if (wd._stoneStrength == 4 && wd._bulkDensClass == 0.50)
                         {
-                            density = 2.6;
+                            f_k = 2.6;
                         }
                         if (wd._stoneStrength == 6 && wd._bulkDensClass == 0.60)
                         {
-                            density = 3.7;
+                            f_k = 3.7;
                         }
                     }
                 }
@@ -335,27 +334,27 @@ namespace VWall
                 {
                     if (wd._stoneStrength == 6)
                     {
-                        density = 3.1;
+                        f_k = 3.1;
                     }
                     else if (wd._stoneStrength == 8)
                     {
-                        density = 3.7;
+                        f_k = 3.7;
                     }
                     else if (wd._stoneStrength == 10)
                     {
-                        density = 4.2;
+                        f_k = 4.2;
                     }
                     else if (wd._stoneStrength == 12)
                     {
-                        density = 4.7;
+                        f_k = 4.7;
                     }
                     else if (wd._stoneStrength == 16)
                     {
-                        density = 5.5;
+                        f_k = 5.5;
                     }
                     else if (wd._stoneStrength == 20)
                     {
-                        density = 6.3;
+                        f_k = 6.3;
                     }
                 }
                 
@@ -368,53 +367,53 @@ namespace VWall
                     {
                         if (wd._stoneStrength == 8)
                         {
-                            density = 3.9;
+                            f_k = 3.9;
                         }
                         else if (wd._stoneStrength == 10)
                         {
-                            density = 4.5;
+                            f_k = 4.5;
                         }
                         else if (wd._stoneStrength == 12)
                         {
-                            density = 5.0;
+                            f_k = 5.0;
                         }
                         else if (wd._stoneStrength == 16)
                         {
-                            density = 5.9;
+                            f_k = 5.9;
                         }
                         else if (wd._stoneStrength == 20)
                         {
-                            density = 6.7;
+                            f_k = 6.7;
                         }
                     }
                     else if (wd._mortarType == Masonry_DefinitionsDIN_EN.MortarType.M10)
                     {
                         if (wd._stoneStrength == 8)
                         {
-                            density = 4.4;
+                            f_k = 4.4;
                         }
                         else if (wd._stoneStrength == 10)
                         {
-                            density = 5.0;
+                            f_k = 5.0;
                         }
                         else if (wd._stoneStrength == 12)
                         {
-                            density = 5.6;
+                            f_k = 5.6;
                         }
                         else if (wd._stoneStrength == 16)
                         {
-                            density = 6.6;
+                            f_k = 6.6;
                         }
                         else if (wd._stoneStrength == 20)
                         {
-                            density = 7.5;
+                            f_k = 7.5;
                         }
                     }
                 }
                 
                 // E is the brick factor times the final f_k, so it must come after all overrides.
                 // For example, a factor of 1000 with f_k 3.1 gives E = 3100.
-                ELModFactor = ELModFactor * density;
+                ELModFactor = ELModFactor * f_k;
 
                 var bulkDens = DIN_EN_1996_1_1_NA_DE_Tables.GetBulkDens(wd._brickType, wd._mortarType, wd._bulkDensClass);
 
@@ -424,9 +423,9 @@ namespace VWall
                 {
                     ELModFactor = 0;
                 }
-                if (Double.IsNaN(density))
+                if (Double.IsNaN(f_k))
                 {
-                    density = 0;
+                    f_k = 0;
                 }
                 if (Double.IsNaN(mortar_val))
                 {
@@ -444,7 +443,7 @@ namespace VWall
                 // These fields are written even when they are 0, so a reset selection clears
                 // values stored earlier.
                 wd.mat_E = ELModFactor;
-                wd.mat_fk = density;
+                wd.mat_fk = f_k;
                 wd.mat_fm = mortar_val;
                 wd.mat_fSt = stone_val;
                 wd.bulkDensity = bulkDens;
@@ -517,7 +516,7 @@ namespace VWall
                 {
                     // This needs a selected brick type. If none is selected, the index -1 throws
                     // and the catch below ends the handler without changing anything.
-                    var s = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex];
+                    var allowedStone = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex];
 
                     comboBoxStoneType2.Properties.Items.Clear();
                     comboBoxStoneType2.SelectedIndex = -1;
@@ -539,7 +538,7 @@ namespace VWall
                     // values as added by the brick handler.
                     wd._stoneType = (Masonry_DefinitionsDIN_EN.StoneType)comboBoxStoneType.SelectedItem;
 
-                    foreach (var v in s.stone2Comb)
+                    foreach (var v in allowedStone.stone2Comb)
                     {
                         comboBoxStoneType2.Properties.Items.Add(v.stone2);
                     }
@@ -606,7 +605,7 @@ namespace VWall
                 {
                     // This needs all three parent combos to be selected. Otherwise the lookup
                     // throws and the catch leaves wd unchanged.
-                    var s = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex].stone2Comb[comboBoxStoneType2.SelectedIndex];
+                    var allowedStone2 = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex].stone2Comb[comboBoxStoneType2.SelectedIndex];
 
                     comboBoxEditBulkDensityClass.Properties.Items.Clear();
                     comboBoxEditBulkDensityClass.SelectedIndex = -1;
@@ -620,12 +619,12 @@ namespace VWall
 
                     //stone strength chosen
                     
-                    foreach(var v in s.bulkDensList[comboBoxStoneStrength.SelectedIndex])
+                    foreach(var v in allowedStone2.bulkDensList[comboBoxStoneStrength.SelectedIndex])
                     {
                         comboBoxEditBulkDensityClass.Properties.Items.Add(v);
                     }
 
-                    foreach (var v in s.mortarList[comboBoxStoneStrength.SelectedIndex])
+                    foreach (var v in allowedStone2.mortarList[comboBoxStoneStrength.SelectedIndex])
                     {
                         comboBoxMortar.Properties.Items.Add(v);
                     }
@@ -665,7 +664,7 @@ namespace VWall
             {
                 if (comboBoxStoneType2.SelectedIndex != -1)
                 {
-                    var s = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex].stone2Comb[comboBoxStoneType2.SelectedIndex];
+                    var allowedStone2 = Masonry_DefinitionsDIN_EN.matComb[comboBoxBrickType.SelectedIndex].stoneComb[comboBoxStoneType.SelectedIndex].stone2Comb[comboBoxStoneType2.SelectedIndex];
 
                     comboBoxMortar.Properties.Items.Clear();
                     comboBoxMortar.SelectedIndex = -1;
@@ -681,7 +680,7 @@ namespace VWall
 
                     // The strength combo position is used later as an index into bulkDensList and
                     // mortarList. Those lists must therefore line up with sfkList.
-                    foreach(var v in s.sfkList)
+                    foreach(var v in allowedStone2.sfkList)
                     {
                         comboBoxStoneStrength.Properties.Items.Add(v);
                     }
@@ -727,22 +726,21 @@ namespace VWall
                     UpdateStatus();
                     
                     // The item is taken in millimetres and turned into metres. For example, 240 mm
-                    // gives v = 0.24, so the minimum lengths are 0.1 / 0.24 = 0.42 m and 0.04 /
-                    // 0.24 = 0.17 m.
-                    var v = Convert.ToDouble(comboBoxEditWallWidth.SelectedItem);
-                    v = v / 1000;
+                    // gives wallWidthInMetres = 0.24, so the minimum lengths are 0.1 / 0.24 = 0.42 m
+                    // and 0.04 / 0.24 = 0.17 m.
+                    var wallWidthInMetres = Convert.ToDouble(comboBoxEditWallWidth.SelectedItem);
+                    wallWidthInMetres = wallWidthInMetres / 1000;
 
 
-                    var r = 0.1 / v;
-                    var r2 = 0.04 / v;
+                    var minWallLength = 0.1 / wallWidthInMetres;
+                    var minWallLength2 = 0.04 / wallWidthInMetres;
 
-                    checkEditWallLength.Text = String.Format("Die Wandlänge beträgt min. {0:f2} m", r);
-                    checkEditWallLength2.Text = String.Format("Die Wandlänge beträgt min. {0:f2} m", r2);
+                    checkEditWallLength.Text = String.Format("Die Wandlänge beträgt min. {0:f2} m", minWallLength);
+                    checkEditWallLength2.Text = String.Format("Die Wandlänge beträgt min. {0:f2} m", minWallLength2);
 
                     // The bearing height may not exceed the wall width from Global.wallWidth,
                     // taken at the same index as the combo.
-                    var wallWidth = Global.wallWidth[wd.wallWidthIndex];
-                    spinEditBearingHeight.Properties.MaxValue = wallWidth;
+                    spinEditBearingHeight.Properties.MaxValue = Global.wallWidth[wd.wallWidthIndex];
                 }
             }
             catch (Exception) { }
@@ -1098,14 +1096,12 @@ namespace VWall
                 // A null enum gives an empty string instead of an exception.
                 if (e == null)
                     return "";
-                var t = e.GetType().Name;
-
-                string s = Properties.EnumTranslation.ResourceManager.GetString(t + "_" + e.ToString());
-                if (s == null || s == "")
+                string text = Properties.EnumTranslation.ResourceManager.GetString(e.GetType().Name + "_" + e.ToString());
+                if (text == null || text == "")
                 {
                     return e.ToString();
                 }
-                return s;
+                return text;
             }
             catch (Exception)
             {
@@ -1144,15 +1140,15 @@ namespace VWall
         {
             try
             {
-                var temp = 0.0;
+                var nedSum = 0.0;
                 foreach (var item in wd.loadList)
                 {
-                    temp += item.ned;
+                    nedSum += item.ned;
                 }
 
                 // Setting the value raises spinEditNed_EditValueChanged, which stores the sum in
                 // wd.ned and marks the document as needing a save.
-                spinEditNed.Value = (decimal)temp;
+                spinEditNed.Value = (decimal)nedSum;
             }
             catch (Exception) { }
         }

@@ -254,15 +254,15 @@ namespace VWall
 				// wallHeight=2.5, tw=240, bulkDensity=20 and bearingHeight=200 give
 				// (10+6.0)·16·(0.2−0.008333)/(3·6.25) ≈ 2.62. The result can be negative when
 				// bearingHeight/1000 < wallHeight/300.
-				double len = (wd.ned + wd.wallHeight / 2.0 * (tw / 1000.0) * wd.bulkDensity) * 16.0 * (wd.bearingHeight / 1000.0 - wd.wallHeight / 300.0) / (3.0 * wd.wallHeight * wd.wallHeight * 1.0);
+				double qewd = (wd.ned + wd.wallHeight / 2.0 * (tw / 1000.0) * wd.bulkDensity) * 16.0 * (wd.bearingHeight / 1000.0 - wd.wallHeight / 300.0) / (3.0 * wd.wallHeight * wd.wallHeight * 1.0);
 				// Only NaN is reset, for example 0/0 when both wallHeight and the numerator are
 				// zero. A zero wallHeight with a nonzero numerator gives ±Infinity, which is
 				// stored and displayed unchanged.
-				if (double.IsNaN(len)) { len = 0; }
+				if (double.IsNaN(qewd)) { qewd = 0; }
 				// qewd is written on every status refresh, before Evidence runs, so the check
 				// always sees the value from the current inputs.
-				wd.qewd = len;
-				checkEditQed.Text = string.Format("q<size=-2>Ewd</size> ist ≤ {0:f2} [kN/m²]", len);
+				wd.qewd = qewd;
+				checkEditQed.Text = string.Format("q<size=-2>Ewd</size> ist ≤ {0:f2} [kN/m²]", qewd);
 
 				// Ticking the first wall-length condition forces the second one on and locks it.
 				// Clearing the first only unlocks the second and leaves its checked state as it
@@ -491,7 +491,7 @@ namespace VWall
 				checkEditReduceLoad.Checked = wd.reduceLoad;
 
 				spinEditWallHeight.Value = (decimal)wd.wallHeight;
-				spinEditBearingHeight.Value = (decimal)wd.bearingHeight;
+				spinEditBearingHeight.Value = wd.bearingHeight;
 
 				// An out-of-range stored index falls back to the first entry rather than throwing
 				// on SelectedIndex.
@@ -506,9 +506,9 @@ namespace VWall
 				checkEditWallLength.Checked = wd.wallLengthCheck;
 				checkEditWallLength2.Checked = wd.wallLengthCheck2;
 
-				spinEditRegularDimension.Value = (decimal)wd.regularDimension;
-				spinEditElementHeigth.Value = (decimal)wd.elementHeight;
-				spinEditElementLength.Value = (decimal)wd.elementLength;
+				spinEditRegularDimension.Value = wd.regularDimension;
+				spinEditElementHeigth.Value = wd.elementHeight;
+				spinEditElementLength.Value = wd.elementLength;
 
 				UpdateNed();
 
