@@ -266,7 +266,7 @@ namespace VWall
                 Report_ProjectData rep = new Report_ProjectData();
                 rep.FillData();
                 br.AddSubReport(rep, 0);
-                br.AddPageBrake(0);
+                br.AddPageBreak(0);
             }
             catch (Exception exc)
             {
@@ -297,7 +297,7 @@ namespace VWall
                     rep.FillData(w);
                 }
                 br.AddSubReport(rep, 0);
-                br.AddPageBrake(0);
+                br.AddPageBreak(0);
             }
             catch (Exception exc)
             {

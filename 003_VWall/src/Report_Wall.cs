@@ -227,7 +227,6 @@ namespace VWall
 
                 #region Geometrie-Daten
 
-                data.Clear();
                 string str = "";
 
                 columns.Clear();
@@ -328,11 +327,11 @@ namespace VWall
                 data.Add(row);
 
                 // element plan elements
-                bool elements = false;
+                bool showElementRows = false;
                 // Element rows only apply to walls held on more than two sides that are built from
                 // Planelemente. The same flag later controls the hu/lu and lol/hu rows in the
                 // calculation section.
-                if (wd.holdingIndex > 0 && wd._stoneType == Masonry_DefinitionsDIN_EN.StoneType.Planelemente) elements = true;
+                if (wd.holdingIndex > 0 && wd._stoneType == Masonry_DefinitionsDIN_EN.StoneType.Planelemente) showElementRows = true;
 
                 // The distance b is printed only for 3- or 4-sided support.
                 if (wd.holdingIndex > 0)
@@ -344,7 +343,7 @@ namespace VWall
                     data.Add(row);
                 }
 
-                if (elements == true)
+                if (showElementRows == true)
                 {
                     // regular dimension
                     row = new List<object>();
@@ -435,11 +434,9 @@ namespace VWall
                 }
 
                 // zeta
-                str = "0,85";
-
                 row = new List<object>();
                 row.Add("Dauerstandsfaktor ζ");
-                row.Add(string.Format("{0}", str));
+                row.Add("0,85");
                 data.Add(row);
 
                 // For exterior walls (wallTypeIndex 2), the minimum-load check becomes the last
@@ -643,9 +640,9 @@ namespace VWall
                 {
                     data.Clear();
 
-                    // The element ratios depend on the elements flag set in the geometry section,
+                    // The element ratios depend on showElementRows, set in the geometry section,
                     // so the two sections show element data together.
-                    if (elements == true)
+                    if (showElementRows == true)
                     {
                         // hu2lu
                         row = new List<object>();
@@ -749,7 +746,7 @@ namespace VWall
                 {
                     data.Clear();
 
-                    if (elements == true)
+                    if (showElementRows == true)
                     {
                         // hu2lu
                         row = new List<object>();
@@ -1049,11 +1046,10 @@ namespace VWall
             try
             {
                 if (e == null) return "N/A";
-                string s = e.GetType().Name;
-                string s2 = Properties.EnumTranslation.ResourceManager.GetString(s + "_" + e.ToString());
-                if (s2 == null || s2 == "" || s2.ToLower() == "none")
+                string text = Properties.EnumTranslation.ResourceManager.GetString(e.GetType().Name + "_" + e.ToString());
+                if (text == null || text == "" || text.ToLower() == "none")
                     return "N/A";
-                return s2;
+                return text;
             }
             catch (Exception)
             {

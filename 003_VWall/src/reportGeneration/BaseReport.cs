@@ -22,7 +22,7 @@ namespace reportGeneration
             Bands[band].Controls.Add(sub);
         }
 
-        public void AddPageBrake(int band)
+        public void AddPageBreak(int band)
         {
             XRPageBreak pb = new XRPageBreak();
             pb.LocationF = new PointF(0F, Bottom(Bands[band]));
