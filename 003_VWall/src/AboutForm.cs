@@ -89,11 +89,10 @@ namespace VWall
         {
             try
             {
-                Pen p = Pens.Gray;
                 // The line is drawn on every Paint in fixed client pixels, so it is repainted
                 // after each invalidation but does not follow the font-based auto-scaling applied
                 // to the controls.
-                e.Graphics.DrawLine(p, new Point(10, 375), new Point(716, 375));
+                e.Graphics.DrawLine(Pens.Gray, new Point(10, 375), new Point(716, 375));
             }
             catch (Exception exc)
             {

@@ -41,9 +41,6 @@ namespace VWall
         {
             try
             {
-                // Clear guards against duplicate entries. The list is new at this point, so it is
-                // already empty.
-                wallWidth.Clear();
                 wallWidth.Add(115);
                 wallWidth.Add(140);
                 wallWidth.Add(150);
@@ -115,8 +112,8 @@ namespace VWall
 
         public static void InfoForm(string msg, string caption)
         {
-            common.InfoBox eb = new common.InfoBox(caption, msg);
-            eb.ShowDialog();
+            common.InfoBox ib = new common.InfoBox(caption, msg);
+            ib.ShowDialog();
         }
 
         public static void Info(string msg, string caption)

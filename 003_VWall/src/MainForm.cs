@@ -354,11 +354,11 @@ namespace VWall
                     newPage.Text = item.wallName;
 
                     // create object
-                    WallEditControl g = new WallEditControl(item);
+                    WallEditControl wallControl = new WallEditControl(item);
 
                     // assign to area
-                    newPage.Controls.Add(g);
-                    g.Dock = DockStyle.Fill;
+                    newPage.Controls.Add(wallControl);
+                    wallControl.Dock = DockStyle.Fill;
                 }
 
                 Global.loading = false;
@@ -387,11 +387,11 @@ namespace VWall
                 newPage.Text = item.wallName;
 
                 // create object
-                WallEditControl g = new WallEditControl(item);
+                WallEditControl wallControl = new WallEditControl(item);
 
                 // assign to area
-                newPage.Controls.Add(g);
-                g.Dock = DockStyle.Fill;
+                newPage.Controls.Add(wallControl);
+                wallControl.Dock = DockStyle.Fill;
             }
             catch (Exception)
             {
@@ -541,11 +541,11 @@ namespace VWall
                     newPage.Text = item.wallName;
 
                     // create object 
-                    WallEditControl g = new WallEditControl(item);
+                    WallEditControl wallControl = new WallEditControl(item);
 
                     // assign to area
-                    newPage.Controls.Add(g);
-                    g.Dock = DockStyle.Fill;
+                    newPage.Controls.Add(wallControl);
+                    wallControl.Dock = DockStyle.Fill;
 
                     // update selection
                     xtraTabControlMain.SelectedTabPageIndex = index - 1;
@@ -585,11 +585,11 @@ namespace VWall
                     newPage.Text = item.wallName;
 
                     // create object
-                    WallEditControl g = new WallEditControl(item);
+                    WallEditControl wallControl = new WallEditControl(item);
 
                     // assign to area
-                    newPage.Controls.Add(g);
-                    g.Dock = DockStyle.Fill;
+                    newPage.Controls.Add(wallControl);
+                    wallControl.Dock = DockStyle.Fill;
 
                     // update selection
                     xtraTabControlMain.SelectedTabPageIndex = index + 1;

@@ -69,22 +69,22 @@ namespace VWall
         {
             try
             {
-                string[] alist = Directory.GetFiles(path, searchPattern);
+                string[] files = Directory.GetFiles(path, searchPattern);
                 System.Reflection.AssemblyName aName = null;
-                foreach (string da in alist)
+                foreach (string file in files)
                 {
-                    if (!skipList.Contains(Path.GetFileName(da)))
+                    if (!skipList.Contains(Path.GetFileName(file)))
                     {
                         // Files that are not assemblies make GetAssemblyName throw; they are
                         // skipped and the loop goes on.
                         try
                         {
-                            aName = System.Reflection.AssemblyName.GetAssemblyName(da);
+                            aName = System.Reflection.AssemblyName.GetAssemblyName(file);
                             // This skips any assembly whose name already matches one loaded in
                             // this domain, so no second copy gets loaded.
                             if (!AppDomain.CurrentDomain.GetAssemblies().Any(assembly => System.Reflection.AssemblyName.ReferenceMatchesDefinition(assembly.GetName(), aName)))
                             {
-                                System.Reflection.Assembly.LoadFrom(da);
+                                System.Reflection.Assembly.LoadFrom(file);
                             }
                         }
                         catch (Exception) 
